@@ -12,6 +12,7 @@ namespace MiniPICProg.My {
 
         [global::Xunit.Fact]
         public void SettingsSaveOnceAtShutdownOnlyWhenSaveMySettingsOnExitIsOn() {
+            global::Xunit.Assert.Same(MySettings.Default, MySettings.Default);
             var saves = 0;
             MySettings.Default.SettingsSaving += (sender, e) => saves++;
             RunAndCloseMainForm();
